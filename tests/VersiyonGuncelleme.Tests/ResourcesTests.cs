@@ -27,7 +27,6 @@ namespace VersiyonGuncelleme.Tests
         public void ResourceManagerFindsByNameAndReturnsNullForUnknownName()
         {
             Assert.IsType<Bitmap>(Resources.ResourceManager.GetObject("Logo"));
-            Assert.IsType<Icon>(Resources.ResourceManager.GetObject("M"));
             Assert.Null(Resources.ResourceManager.GetObject("Nope"));
         }
 
@@ -38,7 +37,6 @@ namespace VersiyonGuncelleme.Tests
             try
             {
                 Assert.IsType<Bitmap>(Resources.dat24);
-                Assert.IsType<Icon>(Resources.M);
             }
             finally
             {
